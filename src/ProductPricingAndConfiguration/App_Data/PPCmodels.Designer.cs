@@ -53,7 +53,7 @@ namespace ProductPricingAndConfiguration.App_Data
 {
     using System;
     
-    public class usp_configFOB_Result
+    public partial class usp_configFOB_Result
     {
         public string FobId { get; set; }
         public int FobPostalCode { get; set; }
