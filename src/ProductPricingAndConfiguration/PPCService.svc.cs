@@ -6,6 +6,7 @@ using System.Configuration;
 using PromoStandards.PPC.Contract;
 using System.Data;
 using System.Net.Mail;
+using Configuration = PromoStandards.PPC.Contract.Configuration;
 
 using System.Data.Entity.Core.Objects;
 using System.Data.Entity;
@@ -143,7 +144,7 @@ namespace ProductPricingAndConfiguration
                         {
 
                             ColorArray = color,
-                            productId = prodid.Count.ToString(),
+                            productId = prodid[x],
                             locationId = 1,
                             DecorationMethodArray = decomethod,
                             pmsMatch = true, // bool. if PMS returns an exact match
@@ -425,8 +426,8 @@ namespace ProductPricingAndConfiguration
                 #region FOB
                 fob[0] = new FobArrayFob
                 {
-                    fobId = fobs[0].FobID,
-                    fobPostalCode = fobs[0].PostalCode
+                    fobId = fobs[0].FobId,
+                    fobPostalCode = fobs[0].FobPostalCode.ToString()
 
                 };
                 #endregion

@@ -1,0 +1,8 @@
+#!/usr/bin/env bash
+# Builds and runs the tests: starts the service on a fresh database (scripts/start.sh fresh), runs
+# them against it and stops it after.
+set -e
+cd "$(dirname "$0")/.."
+trap 'scripts/start.sh stop' EXIT
+scripts/start.sh fresh
+dotnet test tests/ProductPricingAndConfiguration.Tests

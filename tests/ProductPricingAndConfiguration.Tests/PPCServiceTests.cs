@@ -1,0 +1,166 @@
+using System;
+using System.Linq;
+using System.ServiceModel;
+using MySql.Data.MySqlClient;
+using PromoStandards.PPC.Contract;
+using Xunit;
+
+namespace ProductPricingAndConfiguration.Tests
+{
+    // Calls the service that scripts/test.sh starts, through PricingAndConfigurationServiceClient,
+    // on rows inserted here into its fresh MariaDB; each test has products of its own.
+    public class PPCServiceTests
+    {
+        const string Url = "http://127.0.0.1:8080/PPCService.svc";
+        const string Database = "server=127.0.0.1;port=3307;database=promostandards;uid=root;Check Parameters=false";
+        const string Email = "buyer@example.com", Password = "secret";
+
+        static PPCServiceTests()
+        {
+            Sql("INSERT INTO tbl_Customer (Email, Password) VALUES (@p0, @p1)", Email, Password);
+        }
+
+        static object Sql(string sql, params object[] values)
+        {
+            using (var connection = new MySqlConnection(Database))
+            using (var command = new MySqlCommand(sql, connection))
+            {
+                connection.Open();
+                for (int i = 0; i < values.Length; i++)
+                    command.Parameters.AddWithValue("@p" + i, values[i]);
+                return command.ExecuteScalar();
+            }
+        }
+
+        static PricingAndConfigurationServiceClient Client()
+        {
+            return new PricingAndConfigurationServiceClient(new BasicHttpBinding(), new EndpointAddress(Url));
+        }
+
+        static GetConfigurationAndPricingResponse Configuration(string productId, priceType priceType, CurrencyCodeType currency, configurationType configurationType)
+        {
+            return Client().getConfigurationAndPricing(new GetConfigurationAndPricingRequest
+            {
+                wsVersion = "1.0.0", id = Email, password = Password, productId = productId,
+                priceType = priceType, currency = currency, configurationType = configurationType
+            });
+        }
+
+        static void Fob(string productId)
+        {
+            Sql("INSERT INTO tbl_FobPoint (productID, FobId, FobPostalCode, fobCity, fobState, fobCountry) VALUES (@p0, 'F1', 60601, 'Chicago', 'IL', 'US')", productId);
+        }
+
+        [Fact]
+        public void GetAvailableLocationsAnswersTheProductsLocations()
+        {
+            Sql("INSERT INTO tbl_Location (ProductCode, LocationId, LocationName) VALUES (@p0, 1, 'Front'), (@p0, 2, 'Back')", "LOC");
+
+            var response = Client().getAvailableLocations(new GetAvailableLocationsRequest { productId = "loc" });
+
+            Assert.Equal(new[] { "1 Front", "2 Back" }, response.AvailableLocationArray.Select(l => l.locationId + " " + l.locationName));
+        }
+
+        [Fact]
+        public void GetDecorationColorsAnswersColorsAndMethodsAndLogsTheCallersIp()
+        {
+            Sql("INSERT INTO tbl_DecorationMethod (ProductCode, ID, Name) VALUES (@p0, 7, 'Screen Print')", "DECO");
+            Sql("INSERT INTO tbl_DecorationColor (ProductCode, ProductID, ColorID, Name) VALUES (@p0, 70, 3, 'Red'), (@p0, 70, 4, 'Blue')", "DECO");
+
+            var response = Client().getDecorationColors(new GetDecorationColorsRequest { wsVersion = "1.0.0", id = Email, password = Password, productId = "DECO" });
+
+            Assert.Null(response.ErrorMessage);
+            Assert.Equal("DECO", response.DecorationColors.productId);
+            Assert.Equal(new[] { "3 Red", "4 Blue" }, response.DecorationColors.ColorArray.Select(c => c.colorId + " " + c.colorName));
+            Assert.Equal("7 Screen Print", response.DecorationColors.DecorationMethodArray.Select(m => m.decorationId + " " + m.decorationName).Single());
+            Assert.Equal("127.0.0.1", Sql("SELECT IP_Source FROM tbl_zLogs WHERE CustomerEmail = @p0 AND Logs = 'success' AND Parameters LIKE 'ProductId: DECO |%'", Email));
+        }
+
+        [Fact]
+        public void GetFobPointsAnswersTheProductsFobPoints()
+        {
+            Fob("FOB");
+
+            var fob = Client().getFobPoints(new GetFobPointsRequest { wsVersion = "1.0.0", id = Email, password = Password, productId = "FOB" }).FobPointArray.Single();
+
+            Assert.Equal("F1 Chicago IL US 60601", string.Join(" ", fob.fobId, fob.fobCity, fob.fobState, fob.fobCountry, fob.fobPostalCode));
+            Assert.Equal(CurrencyCodeType.USD, fob.CurrencySupportedArray.Single().currency);
+            Assert.Equal("FOB", fob.ProductArray.Single().productId);
+        }
+
+        [Fact]
+        public void GetAvailableChargesAnswersTheProductsCharges()
+        {
+            Sql("INSERT INTO tbl_Charge (ProductCode, DecorationID, ID, ChargeID, AttributeName, DetailDescription) VALUES (@p0, 7, 11, 500, 'Screen Setup', 'Per colour')", "CHARGE");
+
+            var charge = Client().getAvailableCharges(new GetAvailableChargesRequest { wsVersion = "1.0.0", id = Email, password = Password, productId = "CHARGE" }).AvailableChargeArray.Single();
+
+            Assert.Equal("500 Screen Setup Per colour", string.Join(" ", charge.chargeId, charge.chargeName, charge.chargeDescription));
+        }
+
+        [Fact]
+        public void GetConfigurationAndPricingAnswersPartsFobAndDecoratedLocations()
+        {
+            Sql("INSERT INTO tbl_Part (productID, partid, partdesc, partGroupRequired, defaultPart, pid) VALUES (@p0, 'CONF-RED', 'Red shirt', TRUE, TRUE, 2)", "CONF");
+            Sql("INSERT INTO tbl_PartPrice (partid, BreakFrom, BreakTill, Price, DiscountCode) VALUES ('CONF-RED', 1, 99, 10, 'X'), ('CONF-RED', 100, NULL, 8, 'X')");
+            Fob("CONF");
+            Sql("INSERT INTO tbl_Location (ProductCode, LocationId, LocationName, decorationsIncluded, defaultLocation, maxDecoration) VALUES (@p0, 2, 'Back', 1, 'True', 3)", "CONF");
+            Sql("INSERT INTO tbl_Decoration (ProductCode, ID, decorationName, HEIGHT, WIDTH) VALUES (@p0, 8, 'Embroidery', 3.5, 4)", "CONF");
+            Sql("INSERT INTO tbl_Charge (ProductCode, DecorationID, ID, ChargeID, AttributeName) VALUES (@p0, 8, 12, 600, 'Digitizing')", "CONF");
+            Sql("INSERT INTO tbl_ChargePrice (DetailID, xMinQty, yMinQty, Price) VALUES (12, 1, 2, 25)");
+
+            var configuration = Configuration("conf", priceType.List, CurrencyCodeType.USD, configurationType.Decorated).Configuration;
+
+            var part = configuration.PartArray.Single();
+            Assert.Equal("CONF-RED Red shirt True True", string.Join(" ", part.partId, part.partDescription, part.partGroupRequired, part.defaultPart));
+            Assert.Equal(new[] { "1:10", "100:8" }, part.PartPriceArray.Select(p => p.minQuantity + ":" + p.price.ToString("0.##")));
+            Assert.Equal(2, part.LocationIdArray.Single().locationId);
+            Assert.Equal(Sql("SELECT CONCAT(FobId, ' ', FobPostalCode) FROM tbl_FobPoint LIMIT 1"), configuration.FobArray[0].fobId + " " + configuration.FobArray[0].fobPostalCode);
+            var location = configuration.LocationArray.Single();
+            Assert.Equal("2 Back True 3", string.Join(" ", location.locationId, location.locationName, location.defaultLocation, location.maxDecoration));
+            var decoration = location.DecorationArray.Single();
+            Assert.Equal("8 Embroidery 3.5", string.Join(" ", decoration.decorationId, decoration.decorationName, decoration.decorationHeight.Value.ToString("0.##")));
+            var charge = decoration.ChargeArray.Single();
+            Assert.Equal("600 Digitizing", charge.chargeId + " " + charge.chargeName);
+            Assert.Equal("1:2", charge.ChargePriceArray.Select(c => c.xMinQty + ":" + c.yMinQty).Single());
+        }
+
+        [Fact]
+        public void CheckedOperationsAnswerTheErrorCodesOfTheirRules()
+        {
+            Func<string, string, string, ErrorMessage>[] operations =
+            {
+                (version, id, password) => Client().getDecorationColors(new GetDecorationColorsRequest { wsVersion = version, id = id, password = password, productId = "NONE" }).ErrorMessage,
+                (version, id, password) => Client().getFobPoints(new GetFobPointsRequest { wsVersion = version, id = id, password = password, productId = "NONE" }).ErrorMessage,
+                (version, id, password) => Client().getAvailableCharges(new GetAvailableChargesRequest { wsVersion = version, id = id, password = password, productId = "NONE" }).ErrorMessage,
+                (version, id, password) => Client().getConfigurationAndPricing(new GetConfigurationAndPricingRequest { wsVersion = version, id = id, password = password, productId = "NONE" }).ErrorMessage,
+            };
+            foreach (var operation in operations)
+            {
+                Assert.Equal(115, operation("2.0.0", Email, Password).code);
+                Assert.Equal(110, operation("1.0.0", null, Password).code);
+                Assert.Equal(100, operation("1.0.0", "nobody@example.com", Password).code);
+                Assert.Equal(105, operation("1.0.0", Email, "wrong").code);
+            }
+            // a product without rows
+            Assert.Equal(400, operations[0]("1.0.0", Email, Password).code);
+            Assert.Equal(400, operations[1]("1.0.0", Email, Password).code);
+        }
+
+        [Fact]
+        public void PricesFollowDiscountCodePriceTypeCurrencyAndConfiguration()
+        {
+            Sql("INSERT INTO tbl_Part (productID, partid, pid) VALUES (@p0, @p0, 1)", "PRICE");
+            Sql("INSERT INTO tbl_PartPrice (partid, BreakFrom, Price, DiscountCode) VALUES (@p0, 1, 10, 'C'), (@p0, 2, 10, 'A'), (@p0, 3, 10, 'G'), (@p0, 4, 10, 'X')", "PRICE");
+            Fob("PRICE");
+            Func<priceType, CurrencyCodeType, configurationType, string> prices = (priceType, currency, configurationType) =>
+                string.Join(" ", Configuration("PRICE", priceType, currency, configurationType).Configuration.PartArray.Single().PartPriceArray.Select(p => p.price.ToString("0.##")));
+
+            Assert.Equal("6 5 8 10", prices(priceType.Net, CurrencyCodeType.USD, configurationType.Decorated));
+            Assert.Equal("6 5 8 10", prices(priceType.Customer, CurrencyCodeType.USD, configurationType.Decorated));
+            Assert.Equal("10 10 10 10", prices(priceType.List, CurrencyCodeType.USD, configurationType.Decorated));
+            Assert.Equal("12.6 12.6 12.6 12.6", prices(priceType.List, CurrencyCodeType.CAD, configurationType.Decorated));
+            Assert.Equal("7.5 7.5 7.5 7.5", prices(priceType.List, CurrencyCodeType.USD, configurationType.Blank));
+        }
+    }
+}
