@@ -6,6 +6,7 @@ using System.Configuration;
 using PromoStandards.PPC.Contract;
 using System.Data;
 using System.Net.Mail;
+using System.Net.Configuration;
 using Configuration = PromoStandards.PPC.Contract.Configuration;
 
 using System.Data.Entity.Core.Objects;
@@ -658,6 +659,17 @@ namespace ProductPricingAndConfiguration
 
         public void SendErrors(Exception ex, string param)
         {
+            // Mono's SmtpClient reads only the network settings, so the delivery settings are applied here
+            SmtpSection smtp = (SmtpSection)ConfigurationManager.GetSection("system.net/mailSettings/smtp");
+            using (SmtpClient client = new SmtpClient())
+            using (MailMessage mail = new MailMessage(smtp.From, ConfigurationManager.AppSettings["ErrorMailTo"]))
+            {
+                client.DeliveryMethod = smtp.DeliveryMethod;
+                client.PickupDirectoryLocation = smtp.SpecifiedPickupDirectory.PickupDirectoryLocation;
+                mail.Subject = "PPC - getConfigurationAndPricing error";
+                mail.Body = param + Environment.NewLine + ex.Message + Environment.NewLine + ex.StackTrace;
+                client.Send(mail);
+            }
         }
 
         public void InsertLogs(string webservice, string logs, string param, string email)

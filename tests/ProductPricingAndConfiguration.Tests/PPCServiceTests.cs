@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.ServiceModel;
 using MySql.Data.MySqlClient;
@@ -13,6 +14,7 @@ namespace ProductPricingAndConfiguration.Tests
     {
         const string Url = "http://127.0.0.1:8080/PPCService.svc";
         const string Database = "server=127.0.0.1;port=3307;database=promostandards;uid=root;Check Parameters=false";
+        const string MailFolder = "/tmp/ppc-mail"; // Web.config's specifiedPickupDirectory
         const string Email = "buyer@example.com", Password = "secret";
 
         static PPCServiceTests()
@@ -161,6 +163,19 @@ namespace ProductPricingAndConfiguration.Tests
             Assert.Equal("10 10 10 10", prices(priceType.List, CurrencyCodeType.USD, configurationType.Decorated));
             Assert.Equal("12.6 12.6 12.6 12.6", prices(priceType.List, CurrencyCodeType.CAD, configurationType.Decorated));
             Assert.Equal("7.5 7.5 7.5 7.5", prices(priceType.List, CurrencyCodeType.USD, configurationType.Blank));
+        }
+
+        [Fact]
+        public void AFailingConfigurationAnswers999AndMailsTheErrorWithItsRequest()
+        {
+            Sql("INSERT INTO tbl_Location (ProductCode, LocationId, defaultLocation) VALUES (@p0, 1, 'Maybe')", "BROKEN");
+            Fob("BROKEN");
+
+            var response = Configuration("BROKEN", priceType.List, CurrencyCodeType.USD, configurationType.Decorated);
+
+            Assert.Equal(999, response.ErrorMessage.code);
+            string mail = Directory.GetFiles(MailFolder).Select(File.ReadAllText).Single(m => m.Contains("ProductId: BROKEN | PartId:  | Currency: USD"));
+            Assert.Contains("String was not recognized as a valid Boolean.", mail);
         }
     }
 }
