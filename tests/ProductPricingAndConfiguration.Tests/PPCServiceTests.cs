@@ -12,8 +12,9 @@ namespace ProductPricingAndConfiguration.Tests
     // on rows inserted here into its fresh MariaDB; each test has products of its own.
     public class PPCServiceTests
     {
-        const string Url = "http://127.0.0.1:8080/PPCService.svc";
-        const string Database = "server=127.0.0.1;port=3307;database=promostandards;uid=root;Check Parameters=false";
+        // the ports that scripts/start.sh and scripts/db.sh take
+        static readonly string Url = "http://127.0.0.1:" + (Environment.GetEnvironmentVariable("PORT") ?? "8080") + "/PPCService.svc";
+        static readonly string Database = "server=127.0.0.1;port=" + (Environment.GetEnvironmentVariable("DB_PORT") ?? "3307") + ";database=promostandards;uid=root;Check Parameters=false";
         const string MailFolder = "/tmp/ppc-mail"; // Web.config's specifiedPickupDirectory
         const string Email = "buyer@example.com", Password = "secret";
 
@@ -50,13 +51,13 @@ namespace ProductPricingAndConfiguration.Tests
 
         static void Fob(string productId)
         {
-            Sql("INSERT INTO tbl_FobPoint (productID, FobId, FobPostalCode, fobCity, fobState, fobCountry) VALUES (@p0, 'F1', 60601, 'Chicago', 'IL', 'US')", productId);
+            Sql("INSERT INTO tbl_FobPoint (productID, FobId, FobPostalCode, fobCity, fobState, fobCountry) VALUES (@p0, @p1, @p2, @p3, @p4, @p5)", productId, "F1", 60601, "Chicago", "IL", "US");
         }
 
         [Fact]
         public void GetAvailableLocationsAnswersTheProductsLocations()
         {
-            Sql("INSERT INTO tbl_Location (ProductCode, LocationId, LocationName) VALUES (@p0, 1, 'Front'), (@p0, 2, 'Back')", "LOC");
+            Sql("INSERT INTO tbl_Location (ProductCode, LocationId, LocationName) VALUES (@p0, @p1, @p2), (@p0, @p3, @p4)", "LOC", 1, "Front", 2, "Back");
 
             var response = Client().getAvailableLocations(new GetAvailableLocationsRequest { productId = "loc" });
 
@@ -66,8 +67,8 @@ namespace ProductPricingAndConfiguration.Tests
         [Fact]
         public void GetDecorationColorsAnswersColorsAndMethodsAndLogsTheCallersIp()
         {
-            Sql("INSERT INTO tbl_DecorationMethod (ProductCode, ID, Name) VALUES (@p0, 7, 'Screen Print')", "DECO");
-            Sql("INSERT INTO tbl_DecorationColor (ProductCode, ProductID, ColorID, Name) VALUES (@p0, 70, 3, 'Red'), (@p0, 70, 4, 'Blue')", "DECO");
+            Sql("INSERT INTO tbl_DecorationMethod (ProductCode, ID, Name) VALUES (@p0, @p1, @p2)", "DECO", 7, "Screen Print");
+            Sql("INSERT INTO tbl_DecorationColor (ProductCode, ProductID, ColorID, Name) VALUES (@p0, @p1, @p2, @p3), (@p0, @p1, @p4, @p5)", "DECO", 70, 3, "Red", 4, "Blue");
 
             var response = Client().getDecorationColors(new GetDecorationColorsRequest { wsVersion = "1.0.0", id = Email, password = Password, productId = "DECO" });
 
@@ -75,7 +76,7 @@ namespace ProductPricingAndConfiguration.Tests
             Assert.Equal("DECO", response.DecorationColors.productId);
             Assert.Equal(new[] { "3 Red", "4 Blue" }, response.DecorationColors.ColorArray.Select(c => c.colorId + " " + c.colorName));
             Assert.Equal("7 Screen Print", response.DecorationColors.DecorationMethodArray.Select(m => m.decorationId + " " + m.decorationName).Single());
-            Assert.Equal("127.0.0.1", Sql("SELECT IP_Source FROM tbl_zLogs WHERE CustomerEmail = @p0 AND Logs = 'success' AND Parameters LIKE 'ProductId: DECO |%'", Email));
+            Assert.Equal("127.0.0.1", Sql("SELECT IP_Source FROM tbl_zLogs WHERE CustomerEmail = @p0 AND Logs = @p1 AND Parameters LIKE @p2", Email, "success", "ProductId: DECO |%"));
         }
 
         [Fact]
@@ -93,7 +94,7 @@ namespace ProductPricingAndConfiguration.Tests
         [Fact]
         public void GetAvailableChargesAnswersTheProductsCharges()
         {
-            Sql("INSERT INTO tbl_Charge (ProductCode, DecorationID, ID, ChargeID, AttributeName, DetailDescription) VALUES (@p0, 7, 11, 500, 'Screen Setup', 'Per colour')", "CHARGE");
+            Sql("INSERT INTO tbl_Charge (ProductCode, DecorationID, ID, ChargeID, AttributeName, DetailDescription) VALUES (@p0, @p1, @p2, @p3, @p4, @p5)", "CHARGE", 7, 11, 500, "Screen Setup", "Per colour");
 
             var charge = Client().getAvailableCharges(new GetAvailableChargesRequest { wsVersion = "1.0.0", id = Email, password = Password, productId = "CHARGE" }).AvailableChargeArray.Single();
 
@@ -103,13 +104,13 @@ namespace ProductPricingAndConfiguration.Tests
         [Fact]
         public void GetConfigurationAndPricingAnswersPartsFobAndDecoratedLocations()
         {
-            Sql("INSERT INTO tbl_Part (productID, partid, partdesc, partGroupRequired, defaultPart, pid) VALUES (@p0, 'CONF-RED', 'Red shirt', TRUE, TRUE, 2)", "CONF");
-            Sql("INSERT INTO tbl_PartPrice (partid, BreakFrom, BreakTill, Price, DiscountCode) VALUES ('CONF-RED', 1, 99, 10, 'X'), ('CONF-RED', 100, NULL, 8, 'X')");
+            Sql("INSERT INTO tbl_Part (productID, partid, partdesc, partGroupRequired, defaultPart, pid) VALUES (@p0, @p1, @p2, @p3, @p3, @p4)", "CONF", "CONF-RED", "Red shirt", true, 2);
+            Sql("INSERT INTO tbl_PartPrice (partid, BreakFrom, BreakTill, Price, DiscountCode) VALUES (@p0, @p1, @p2, @p3, @p4), (@p0, @p5, NULL, @p6, @p4)", "CONF-RED", 1, 99, 10, "X", 100, 8);
             Fob("CONF");
-            Sql("INSERT INTO tbl_Location (ProductCode, LocationId, LocationName, decorationsIncluded, defaultLocation, maxDecoration) VALUES (@p0, 2, 'Back', 1, 'True', 3)", "CONF");
-            Sql("INSERT INTO tbl_Decoration (ProductCode, ID, decorationName, HEIGHT, WIDTH) VALUES (@p0, 8, 'Embroidery', 3.5, 4)", "CONF");
-            Sql("INSERT INTO tbl_Charge (ProductCode, DecorationID, ID, ChargeID, AttributeName) VALUES (@p0, 8, 12, 600, 'Digitizing')", "CONF");
-            Sql("INSERT INTO tbl_ChargePrice (DetailID, xMinQty, yMinQty, Price) VALUES (12, 1, 2, 25)");
+            Sql("INSERT INTO tbl_Location (ProductCode, LocationId, LocationName, decorationsIncluded, defaultLocation, maxDecoration) VALUES (@p0, @p1, @p2, @p3, @p4, @p5)", "CONF", 2, "Back", 1, "True", 3);
+            Sql("INSERT INTO tbl_Decoration (ProductCode, ID, decorationName, HEIGHT, WIDTH) VALUES (@p0, @p1, @p2, @p3, @p4)", "CONF", 8, "Embroidery", 3.5m, 4);
+            Sql("INSERT INTO tbl_Charge (ProductCode, DecorationID, ID, ChargeID, AttributeName) VALUES (@p0, @p1, @p2, @p3, @p4)", "CONF", 8, 12, 600, "Digitizing");
+            Sql("INSERT INTO tbl_ChargePrice (DetailID, xMinQty, yMinQty, Price) VALUES (@p0, @p1, @p2, @p3)", 12, 1, 2, 25);
 
             var configuration = Configuration("conf", priceType.List, CurrencyCodeType.USD, configurationType.Decorated).Configuration;
 
@@ -117,7 +118,7 @@ namespace ProductPricingAndConfiguration.Tests
             Assert.Equal("CONF-RED Red shirt True True", string.Join(" ", part.partId, part.partDescription, part.partGroupRequired, part.defaultPart));
             Assert.Equal(new[] { "1:10", "100:8" }, part.PartPriceArray.Select(p => p.minQuantity + ":" + p.price.ToString("0.##")));
             Assert.Equal(2, part.LocationIdArray.Single().locationId);
-            Assert.Equal(Sql("SELECT CONCAT(FobId, ' ', FobPostalCode) FROM tbl_FobPoint LIMIT 1"), configuration.FobArray[0].fobId + " " + configuration.FobArray[0].fobPostalCode);
+            Assert.Equal(Sql("SELECT CONCAT(FobId, @p0, FobPostalCode) FROM tbl_FobPoint LIMIT 1", " "), configuration.FobArray[0].fobId + " " + configuration.FobArray[0].fobPostalCode);
             var location = configuration.LocationArray.Single();
             Assert.Equal("2 Back True 3", string.Join(" ", location.locationId, location.locationName, location.defaultLocation, location.maxDecoration));
             var decoration = location.DecorationArray.Single();
@@ -152,8 +153,9 @@ namespace ProductPricingAndConfiguration.Tests
         [Fact]
         public void PricesFollowDiscountCodePriceTypeCurrencyAndConfiguration()
         {
-            Sql("INSERT INTO tbl_Part (productID, partid, pid) VALUES (@p0, @p0, 1)", "PRICE");
-            Sql("INSERT INTO tbl_PartPrice (partid, BreakFrom, Price, DiscountCode) VALUES (@p0, 1, 10, 'C'), (@p0, 2, 10, 'A'), (@p0, 3, 10, 'G'), (@p0, 4, 10, 'X')", "PRICE");
+            Sql("INSERT INTO tbl_Part (productID, partid, pid) VALUES (@p0, @p0, @p1)", "PRICE", 1);
+            Sql("INSERT INTO tbl_PartPrice (partid, BreakFrom, Price, DiscountCode) VALUES (@p0, @p1, @p5, @p6), (@p0, @p2, @p5, @p7), (@p0, @p3, @p5, @p8), (@p0, @p4, @p5, @p9)",
+                "PRICE", 1, 2, 3, 4, 10, "C", "A", "G", "X");
             Fob("PRICE");
             Func<priceType, CurrencyCodeType, configurationType, string> prices = (priceType, currency, configurationType) =>
                 string.Join(" ", Configuration("PRICE", priceType, currency, configurationType).Configuration.PartArray.Single().PartPriceArray.Select(p => p.price.ToString("0.##")));
@@ -168,7 +170,7 @@ namespace ProductPricingAndConfiguration.Tests
         [Fact]
         public void AFailingConfigurationAnswers999AndMailsTheErrorWithItsRequest()
         {
-            Sql("INSERT INTO tbl_Location (ProductCode, LocationId, defaultLocation) VALUES (@p0, 1, 'Maybe')", "BROKEN");
+            Sql("INSERT INTO tbl_Location (ProductCode, LocationId, defaultLocation) VALUES (@p0, @p1, @p2)", "BROKEN", 1, "Maybe");
             Fob("BROKEN");
 
             var response = Configuration("BROKEN", priceType.List, CurrencyCodeType.USD, configurationType.Decorated);
