@@ -573,8 +573,8 @@ namespace ProductPricingAndConfiguration
                             price = Convert.ToDecimal(CurrencyConvert * cus * partConfiguration),
                             discountCode = pric[x].DiscountCode,
                             priceUom = PartPricePriceUom.EA,
-                            priceEffectiveDate = Convert.ToDateTime("01/01/" + DateTime.Now.Year.ToString()),
-                            priceExpiryDate = Convert.ToDateTime("12/31/" + DateTime.Now.Year.ToString()),
+                            priceEffectiveDate = Convert.ToDateTime("01/01/" + DateTime.Now.Year.ToString(), System.Globalization.CultureInfo.InvariantCulture),
+                            priceExpiryDate = Convert.ToDateTime("12/31/" + DateTime.Now.Year.ToString(), System.Globalization.CultureInfo.InvariantCulture),
                         };
 
                     }

@@ -117,6 +117,8 @@ namespace ProductPricingAndConfiguration.Tests
             var part = configuration.PartArray.Single();
             Assert.Equal("CONF-RED Red shirt True True", string.Join(" ", part.partId, part.partDescription, part.partGroupRequired, part.defaultPart));
             Assert.Equal(new[] { "1:10", "100:8" }, part.PartPriceArray.Select(p => p.minQuantity + ":" + p.price.ToString("0.##")));
+            Assert.Equal(new DateTime(DateTime.Now.Year, 1, 1), part.PartPriceArray[0].priceEffectiveDate);
+            Assert.Equal(new DateTime(DateTime.Now.Year, 12, 31), part.PartPriceArray[0].priceExpiryDate);
             Assert.Equal(2, part.LocationIdArray.Single().locationId);
             Assert.Equal(Sql("SELECT CONCAT(FobId, @p0, FobPostalCode) FROM tbl_FobPoint LIMIT 1", " "), configuration.FobArray[0].fobId + " " + configuration.FobArray[0].fobPostalCode);
             var location = configuration.LocationArray.Single();
