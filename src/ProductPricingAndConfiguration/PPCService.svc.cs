@@ -22,7 +22,7 @@ using System.Data.Entity.Infrastructure;
 
 namespace ProductPricingAndConfiguration
 {
-    public class PPCService : PricingAndConfigurationService
+    public class PPCService : PricingAndConfigurationService, IDisposable
 
     {
         ProductPricingAndConfiguration.App_Data.PromoStandardEntities1 db =
@@ -163,6 +163,7 @@ namespace ProductPricingAndConfiguration
                     logs = ex.Message;
                 else
                     logs = error.description;
+                container.ErrorMessage = new ErrorMessage() { code = 999, description = "General Error – Contact the System Service Provider" };
             }
 
 
@@ -275,6 +276,7 @@ namespace ProductPricingAndConfiguration
                     logs = ex.Message;
                 else
                     logs = error.description;
+                container.ErrorMessage = new ErrorMessage() { code = 999, description = "General Error – Contact the System Service Provider" };
             }
 
 
@@ -425,12 +427,15 @@ namespace ProductPricingAndConfiguration
                 #endregion
 
                 #region FOB
-                fob[0] = new FobArrayFob
+                for (int x = 0; x < fobs.Count; x++)
                 {
-                    fobId = fobs[0].FobId,
-                    fobPostalCode = fobs[0].FobPostalCode.ToString()
+                    fob[x] = new FobArrayFob
+                    {
+                        fobId = fobs[x].FobId,
+                        fobPostalCode = fobs[x].FobPostalCode.ToString()
 
-                };
+                    };
+                }
                 #endregion
 
                 #region Location
@@ -688,6 +693,12 @@ namespace ProductPricingAndConfiguration
             #endregion
         }
         #endregion
+
+        public void Dispose()
+        {
+            db.Dispose();
+            db1.Dispose();
+        }
 
     }
 
