@@ -1,23 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Web;
 using System.Configuration;
 using PromoStandards.PPC.Contract;
-using System.Data;
 using System.Net.Mail;
 using System.Net.Configuration;
 using Configuration = PromoStandards.PPC.Contract.Configuration;
-
-using System.Data.Entity.Core.Objects;
-using System.Data.Entity;
-using System.Data.Entity.Core;
-using System.Data.Common;
-using System.Data.Entity.Core.Common;
-using System.Data.Entity.Core.Mapping;
-using System.Data.Entity.Core.Metadata.Edm;
-using System.Data.Entity.ModelConfiguration.Conventions;
-using System.Data.Entity.Infrastructure;
 
 
 namespace ProductPricingAndConfiguration
@@ -34,7 +22,6 @@ namespace ProductPricingAndConfiguration
         #region getAvailableLocations
         public getAvailableLocationsResponse1 getAvailableLocations(getAvailableLocationsRequest1 request)
         {
-            ErrorMessage error = new ErrorMessage();
             GetAvailableLocationsResponse container = new GetAvailableLocationsResponse();
             var location = db.usp_GetLocation(request.GetAvailableLocationsRequest.productId.ToUpper()).ToList();
 
@@ -359,7 +346,6 @@ namespace ProductPricingAndConfiguration
             var parts = db1.usp_GetConfigPart(request.GetConfigurationAndPricingRequest.productId.ToUpper()).ToList();//Get partid that have pricing
 
             var fobs = db1.usp_configFOB().ToList();
-            getConfigurationAndPricingResponse1 container1 = new getConfigurationAndPricingResponse1();
             GetConfigurationAndPricingResponse container = new GetConfigurationAndPricingResponse();
             Configuration conf = new Configuration();
 
@@ -606,7 +592,7 @@ namespace ProductPricingAndConfiguration
                         partGroup = partlist.partGroup,
                         partGroupRequired = Convert.ToBoolean(partlist.partGroupRequired),
                         partGroupDescription = partlist.partGroupDescription,
-                        ratio = (decimal)partlist.ratio,
+                        ratio = partlist.ratio,
                         defaultPart = partlist.defaultPart,
                         LocationIdArray = partlocationid
                     };
