@@ -94,7 +94,7 @@ namespace ProductPricingAndConfiguration
 
                 Color[] color;
                 DecorationMethod[] decomethod;
-                GetDecorationColorsResponseDecorationColors partummaryDetail = new GetDecorationColorsResponseDecorationColors();
+                GetDecorationColorsResponseDecorationColors decorationColors = new GetDecorationColorsResponseDecorationColors();
                 if (prodid.Count == 0)
                 {
                     error.code = 400;
@@ -128,7 +128,7 @@ namespace ProductPricingAndConfiguration
                             };
                         }
 
-                        partummaryDetail = new GetDecorationColorsResponseDecorationColors()
+                        decorationColors = new GetDecorationColorsResponseDecorationColors()
                         {
 
                             ColorArray = color,
@@ -141,7 +141,7 @@ namespace ProductPricingAndConfiguration
                         };
                     }
 
-                    container.DecorationColors = partummaryDetail;
+                    container.DecorationColors = decorationColors;
                 }
             }
             catch (Exception ex)
@@ -362,7 +362,7 @@ namespace ProductPricingAndConfiguration
             ErrorMessage error = new ErrorMessage();
 
             List<ProductPricingAndConfiguration.App_Data.tbl_Customer> customer = null;
-            double customerRate = 1.26;
+            double currencyRate = 1.26;
             string CurrencyParam = request.GetConfigurationAndPricingRequest.currency.ToString();
             bool IsError = false;
             string param = "ProductId: " + request.GetConfigurationAndPricingRequest.productId
@@ -429,11 +429,11 @@ namespace ProductPricingAndConfiguration
                 location = new Location[locres.Count];
 
                 //Declare DecoArray
-                var ff = db1.usp_DecorateArrayPPC(request.GetConfigurationAndPricingRequest.productId.ToUpper()).ToList();
-                decoration = new Decoration[ff.Count];
+                var decores = db1.usp_DecorateArrayPPC(request.GetConfigurationAndPricingRequest.productId.ToUpper()).ToList();
+                decoration = new Decoration[decores.Count];
                 #region Decoration
                 int h = 0;
-                foreach (var d in ff)
+                foreach (var d in decores)
                 {
                     //Declare Chargearray
                     var cha = db1.sproc_Config_DecoCharges(d.ID, d.ProductCode).ToList();
@@ -523,26 +523,26 @@ namespace ProductPricingAndConfiguration
                     #region PartPrice
                     var pric = db1.usp_GetConfigPartPrice(partlist.partid.ToUpper()).ToList();
                     PartPrice[] price = new PartPrice[pric.Count];
-                    double cus = 1;
-                    string localization = request.GetConfigurationAndPricingRequest.priceType.ToString();
+                    double discountFactor = 1;
+                    string priceTypeName = request.GetConfigurationAndPricingRequest.priceType.ToString();
                     string configuration = request.GetConfigurationAndPricingRequest.configurationType.ToString();
 
                     for (int x = 0; x < pric.Count; x++)
                     {
-                        if (localization == "Net" || localization == "Customer")
+                        if (priceTypeName == "Net" || priceTypeName == "Customer")
                         {
                             if (pric[x].DiscountCode == "C")
-                                cus = 0.6;
+                                discountFactor = 0.6;
                             else if (pric[x].DiscountCode == "A")
-                                cus = 0.5;
+                                discountFactor = 0.5;
                             else if (pric[x].DiscountCode == "G")
-                                cus = 0.8;
+                                discountFactor = 0.8;
                             else
-                                cus = 1;
+                                discountFactor = 1;
                         }
                         else
                         {
-                            cus = 1;
+                            discountFactor = 1;
                         }
 
                         double CurrencyConvert = 0;
@@ -550,7 +550,7 @@ namespace ProductPricingAndConfiguration
                         if (CurrencyParam == "USD")
                             CurrencyConvert = Convert.ToDouble(pric[x].Price);
                         else
-                            CurrencyConvert = Convert.ToDouble(pric[x].Price) * customerRate;
+                            CurrencyConvert = Convert.ToDouble(pric[x].Price) * currencyRate;
 
                         double partConfiguration = 1;
 
@@ -561,7 +561,7 @@ namespace ProductPricingAndConfiguration
                         price[x] = new PartPrice
                         {
                             minQuantity = Convert.ToInt32(pric[x].BreakFrom),
-                            price = Convert.ToDecimal(CurrencyConvert * cus * partConfiguration),
+                            price = Convert.ToDecimal(CurrencyConvert * discountFactor * partConfiguration),
                             discountCode = pric[x].DiscountCode,
                             priceUom = PartPricePriceUom.EA,
                             priceEffectiveDate = Convert.ToDateTime("01/01/" + DateTime.Now.Year.ToString(), System.Globalization.CultureInfo.InvariantCulture),
